@@ -18,7 +18,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// the generic invoker types they name.
     /// </summary>
     [UnityEngine.Scripting.PreserveAttribute]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Each stub carries the attribute itself so the method is kept along with its class. Names
