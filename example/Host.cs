@@ -12,20 +12,21 @@ public class Host
     public const float FrameLength = 1f / 60f;
 
     private readonly TextWriter output;
-    private string scene;
     private bool endShown;
+
+    public string Scene { get; private set; }
 
     public Host(TextWriter output)
     {
         this.output = output;
         Engine.SceneLoader = sceneName =>
         {
-            scene = sceneName;
+            Scene = sceneName;
             Scenes.Build(sceneName);
         };
     }
 
-    public bool InMenu => scene == Scenes.HomeMenu;
+    public bool InMenu => Scene == Scenes.HomeMenu;
 
     // The home menu is shown first.
     public void Start()

@@ -9,7 +9,7 @@ namespace UnityEngine
 {
     public class Object
     {
-        public string name;
+        private string objectName;
         internal bool destroyed;
 
         // A destroyed object equals null, as the engine's does.
@@ -32,6 +32,23 @@ namespace UnityEngine
         public static implicit operator bool(Object o)
         {
             return !(o is null) && !o.destroyed;
+        }
+
+        // A component's name is its object's.
+        public string name
+        {
+            get => this is Component component ? component.gameObject.name : objectName;
+            set
+            {
+                if (this is Component component)
+                {
+                    component.gameObject.name = value;
+                }
+                else
+                {
+                    objectName = value;
+                }
+            }
         }
 
         public override bool Equals(object other)
