@@ -32,13 +32,13 @@ public class MonsterTests : GameTest
         Play("play");
         Transform route1 = GameObject.Find("PatrolRoute1").transform;
 
-        Assert.Equal(route1.GetChild(1), Target);
-        Assert.Equal(route1.GetChild(2), NextTarget());
-        Assert.Equal(route1.GetChild(3), NextTarget());
+        Assert.Same(route1.GetChild(1), Target);
+        Assert.Same(route1.GetChild(2), NextTarget());
+        Assert.Same(route1.GetChild(3), NextTarget());
         Transform next = NextTarget();
         Assert.StartsWith("PatrolRoute", next.parent.name);
-        Assert.Equal(next.parent.GetChild(0), next);
-        Assert.Equal(next, AI.patrolDestinations[0]);
+        Assert.Same(next.parent.GetChild(0), next);
+        Assert.Same(next, AI.patrolDestinations[0]);
         Assert.False(AI.huntingPlayer);
     }
 
@@ -53,11 +53,11 @@ public class MonsterTests : GameTest
 
         AI.trackingPlayer = true;
         Frames(1);
-        Assert.Equal(tracker, Target);
+        Assert.Same(tracker, Target);
 
-        Assert.Equal(tracker, NextTarget().parent);
+        Assert.Same(tracker, NextTarget().parent);
         Assert.True(AI.wanderingTracker);
-        Assert.Equal(tracker, NextTarget().parent);
+        Assert.Same(tracker, NextTarget().parent);
 
         Play("wait 5");
         Assert.False(AI.trackingPlayer);
@@ -73,7 +73,7 @@ public class MonsterTests : GameTest
         Frames(2);
 
         Assert.True(AI.huntingPlayer);
-        Assert.Equal(Player.transform, Target);
+        Assert.Same(Player.transform, Target);
 
         PlayerBeside(16f);
         Frames(1);
