@@ -58,8 +58,8 @@ public class Clock : MonoBehaviour
 
             timePassed += Time.deltaTime;
             string minutes = Mathf.Floor(timePassed / 60).ToString("00");
-            // Seconds within the current minute, rounded when formatted, so 59.6 reads as 60.
-            string seconds = (timePassed % 60).ToString("00");
+            // Seconds within the current minute, floored like the minutes, so 59.6 reads as 59.
+            string seconds = Mathf.Floor(timePassed % 60).ToString("00");
             timerText.text = $"{minutes} min {seconds} sec";
             // In endless mode the clock keeps counting up but never changes the light, fills the
             // bar or ends the level.

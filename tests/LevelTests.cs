@@ -102,6 +102,9 @@ public class LevelTests : GameTest
         Assert.Equal("00 min 30 sec", Clock.timerText.text);
         Assert.InRange(Clock.light2D.intensity, 0.49f, 0.52f);
         Assert.InRange(Clock.timerImage.fillAmount, 0.49f, 0.52f);
+
+        Play("wait 29.6");
+        Assert.Equal("00 min 59 sec", Clock.timerText.text);
     }
 
     [Fact]
