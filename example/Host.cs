@@ -47,11 +47,15 @@ public class Host
         }
         if (InMenu ? Click(words) : Press(words))
         {
+            if (Engine.Quitting)
+            {
+                return;
+            }
             if (InMenu)
             {
                 ShowMenu();
             }
-            else if (!Engine.Quitting)
+            else
             {
                 ShowLevel();
             }
