@@ -28,6 +28,8 @@ public class Host
 
     public bool InMenu => Scene == Scenes.HomeMenu;
 
+    private static HomeMenuManager Menu => GameObject.Find("HomeMenuManager").GetComponent<HomeMenuManager>();
+
     // The home menu is shown first.
     public void Start()
     {
@@ -68,7 +70,7 @@ public class Host
 
     private bool Click(string[] words)
     {
-        var manager = GameObject.Find("HomeMenuManager").GetComponent<HomeMenuManager>();
+        HomeMenuManager manager = Menu;
         switch (words[0])
         {
             case "difficulty" when words.Length == 2 && int.TryParse(words[1], out int level) && level >= 0 && level < manager.toggles.Length:
@@ -153,7 +155,7 @@ public class Host
 
     private void ShowMenu()
     {
-        var manager = GameObject.Find("HomeMenuManager").GetComponent<HomeMenuManager>();
+        HomeMenuManager manager = Menu;
         string difficulties = "";
         for (int i = 0; i < manager.toggles.Length; i++)
         {
