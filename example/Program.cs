@@ -3,7 +3,7 @@ using UnityEngine;
 
 /// <summary>
 /// Starts the game on the stand-in engine and plays it from standard input, one command a line.
-/// It ends at the end of the input or when the game quits.
+/// It ends when the game quits; the end of the input is the player closing the window, which quits it too.
 /// </summary>
 public static class Program
 {
@@ -16,5 +16,6 @@ public static class Program
         {
             host.Execute(line);
         }
+        Application.Quit();
     }
 }

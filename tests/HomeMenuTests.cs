@@ -71,9 +71,11 @@ public class HomeMenuTests : GameTest
     }
 
     [Fact]
-    public void ExitQuits()
+    public void ExitQuitsAndWritesTheToggledPreference()
     {
-        Play("exit");
+        File.Delete("PlayerPrefs.txt");
+        Play("timer", "exit");
         Assert.True(Engine.Quitting);
+        Assert.Contains("TimerEnabled=1", File.ReadAllLines("PlayerPrefs.txt"));
     }
 }

@@ -83,8 +83,12 @@ namespace UnityEngine
 
     public static class Application
     {
-        // Ends the host's loop.
-        public static void Quit() => Engine.quitting = true;
+        // Ends the host's loop and writes the preferences, as the engine does when it quits.
+        public static void Quit()
+        {
+            PlayerPrefs.Save();
+            Engine.quitting = true;
+        }
     }
 
     [AttributeUsage(AttributeTargets.Field)]
