@@ -50,7 +50,7 @@ public class BaseAI : MonoBehaviour
         playerCtrl = player.GetComponent<PlayerController>();
 
         // Only set1 seeds patrolDestinations. If patrolRouteSet1 is null, patrolDestinations keeps
-        // its inspector value.
+        // its inspector value, which then stands as set1.
         if (patrolRouteSet1 != null)
         {
             // Set the patrol destinations based on the child transforms of the "patrolRoutes" GameObject for set1
@@ -63,6 +63,10 @@ public class BaseAI : MonoBehaviour
 
             // Assign the patrol destinations to the array variable used in movement logic
             patrolDestinations = patrolSet1;
+        }
+        else
+        {
+            patrolSet1 = patrolDestinations;
         }
         if(patrolRouteSet2 != null)
         {
@@ -136,8 +140,8 @@ public class BaseAI : MonoBehaviour
             wanderDestinations[i] = playerCtrl.tracker.GetChild(i);
         }
         GetNextWanderDestination();
-        // Each call starts its own timer. After wanderDuration seconds, tracking and wandering
-        // both end and patrol resumes.
+        // Each call starts its own timer, which a hunt stops. After wanderDuration seconds,
+        // tracking and wandering both end and patrol resumes.
         StartCoroutine(StartWanderTimer());
     }
 
@@ -209,6 +213,7 @@ public class BaseAI : MonoBehaviour
                 huntingPlayer = true;
                 trackingPlayer = false;
                 wanderingTracker = false;
+                StopAllCoroutines();
             }
             else
             {

@@ -43,6 +43,27 @@ public class MonsterTests : GameTest
     }
 
     [Fact]
+    public void WithoutRouteSetOneTheGivenRouteStandsInItsPlace()
+    {
+        Find<HomeMenuManager>("HomeMenuManager").StartLevel();
+        Transform route1 = GameObject.Find("PatrolRoute1").transform;
+        Scenes.Set(AI, "patrolRouteSet1", null);
+        Transform[] given = { route1.GetChild(0), route1.GetChild(1) };
+        AI.patrolDestinations = given;
+
+        // Setting the monster on each target ends many routes, so each set gets picked.
+        var picked = new HashSet<Transform[]>();
+        for (int i = 0; i < 300; i++)
+        {
+            Frames(1);
+            picked.Add(AI.patrolDestinations);
+            Monster.position = Target.position;
+        }
+        Assert.DoesNotContain(null, picked);
+        Assert.Contains(given, picked);
+    }
+
+    [Fact]
     public void TrackingLeadsToTheTrackerThenItWandersThenPatrolsAgain()
     {
         Play("play");
