@@ -45,6 +45,7 @@ public class MonsterTests : GameTest
     [Fact]
     public void WithoutRouteSetOneTheGivenRouteStandsInItsPlace()
     {
+        // Loads the level without running a frame, so the monster's Start sees the changes.
         Find<HomeMenuManager>("HomeMenuManager").StartLevel();
         Transform route1 = GameObject.Find("PatrolRoute1").transform;
         Scenes.Set(AI, "patrolRouteSet1", null);
