@@ -100,11 +100,6 @@ namespace UnityEngine
     public sealed class ExecuteInEditMode : Attribute
     {
     }
-
-    // Named only by CritterAI's `using static`.
-    public class GraphicsBuffer
-    {
-    }
 }
 
 namespace UnityEngine.Scripting
