@@ -72,10 +72,9 @@ public class Clock : MonoBehaviour
                 light2D.intensity = newIntensity;
 
                 float newfillAmt = Mathf.Clamp01(timePassed / levelDurationSec);
-                float newfillAmt2 = Mathf.Lerp(0f, 1f, newfillAmt);
 
                 //UI
-                timerImage.fillAmount = newfillAmt2;
+                timerImage.fillAmount = newfillAmt;
                 
 
                 // Ends once: clearing timerStart stops further Update work, so DullEyes starts
